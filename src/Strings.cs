@@ -17,15 +17,9 @@ namespace SEImport
             // Created on first call and cached, so every later call shares one manager.
             if (Strings.m_resMan == null) {
                 Strings strings = new Strings();
-                if (strings == null) {
-                    return null;
-                }
                 // The instance only supplies this assembly; the base name must match the embedded
                 // resource name, or string lookups throw MissingManifestResourceException.
                 ResourceManager resourceManager = new ResourceManager("SEImport.Strings", strings.GetType().Assembly);
-                if (resourceManager == null) {
-                    return null;
-                }
                 Strings.m_resMan = resourceManager;
             }
             return Strings.m_resMan;
